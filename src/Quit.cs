@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class Quit : MonoBehaviour {
+    public void OnQuits() {
+        // Has no effect in the editor; only a built player exits.
+        Application.Quit();
+    }
+}
