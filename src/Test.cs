@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Test : MonoBehaviour {
+    public GameObject obj;
     public void Green() {
         // Accessing material makes a per-object copy, so only this renderer changes colour.
         obj.GetComponent<Renderer>().material.color  = Color.green;
